@@ -1,0 +1,7 @@
+namespace EFT.InventoryLogic
+{
+	public interface IContainer
+	{
+		ItemFilter[] Filters { get; }
+	}
+}

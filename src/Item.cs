@@ -1,0 +1,7 @@
+namespace EFT.InventoryLogic
+{
+	public class Item
+	{
+		public string Id;
+	}
+}
