@@ -32,26 +32,31 @@ public static class ItemFilterExtensions
 		ItemFilter[] filterArray = filters;
 		foreach (ItemFilter itemFilter in filterArray)
 		{
-			// Every filter must pass, so one failing filter rejects the item. The exclusive-only
+			// One passing filter accepts the item. The exclusive-only
 			// path skips the include check.
 			if (!(checkOnlyExclusive ? itemFilter.CheckItemExcludedFilter(item) : (itemFilter.CheckItemFilter(item) && itemFilter.CheckItemExcludedFilter(item))))
 			{
-				return false;
+				continue;
 			}
+			bool passed = true;
 			if (nestedItems != null && nestedItems.Length != 0)
 			{
 				for (int j = 0; j < nestedItems.Length; j++)
 				{
 					// Nested items face only the exclude check, so a container holding something
-					// excluded is rejected even when the container itself passes.
+					// excluded fails the filter even when the container itself passes.
 					if (!itemFilter.CheckItemExcludedFilter(nestedItems[j]))
 					{
-						return false;
+						passed = false;
 					}
 				}
 			}
+			if (passed)
+			{
+				return true;
+			}
 		}
-		return true;
+		return false;
 	}
 
 	public static bool CanAccept(this IContainer container, Item item)

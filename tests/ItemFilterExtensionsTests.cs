@@ -28,6 +28,7 @@ public class ItemFilterExtensionsTests
 		ItemContainer item = new ItemContainer { Id = "case", Items = { inner } };
 		ItemContainer container = new ItemContainer { Filters = filters };
 		Assert.True(container.CanAccept(item));
+		Assert.True(new ItemContainer { Filters = new[] { new ItemFilter(), filters[0] } }.CanAccept(item));
 		inner.Items.Add(new Item { Id = "grenade" });
 		Assert.False(container.CanAccept(item));
 	}
