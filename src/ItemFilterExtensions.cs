@@ -26,9 +26,8 @@ public static class ItemFilterExtensions
 		}
 		ItemContainer itemContainer = item as ItemContainer;
 		Item[] nestedItems;
-		ItemContainer container = itemContainer;
 		// Nested items are collected once, before the loop, and reused for every filter.
-		nestedItems = ((container != null) ? container.GetAllItemsFromCollection().ToArray() : null);
+		nestedItems = itemContainer != null ? itemContainer.GetAllItemsFromCollection().ToArray() : null;
 		ItemFilter[] filterArray = filters;
 		foreach (ItemFilter itemFilter in filterArray)
 		{
